@@ -241,6 +241,80 @@ namespace gally
 			c.Close();
 		}
 
+		/// <summary>
+		/// Shows the settings file beside the program and, when it exists, sets back every control
+		/// that Form1_FormClosing wrote, read in the same code page and culture.
+		/// </summary>
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			this.label_inifile.Text = Path.ChangeExtension(Application.ExecutablePath, ".ini");
+			if (File.Exists(this.label_inifile.Text) == false)
+			{
+				return;
+			}
+			foreach (string line in File.ReadAllLines(this.label_inifile.Text, System.Text.Encoding.GetEncoding(932)))
+			{
+				int i = line.IndexOf('=');
+				if (i < 0)
+				{
+					continue;
+				}
+				string key = line.Substring(0, i);
+				string value = line.Substring(i + 1);
+				switch (key)
+				{
+				case "bounds_x":
+					this.Left = Convert.ToInt32(value);
+					continue;
+				case "bounds_y":
+					this.Top = Convert.ToInt32(value);
+					continue;
+				case "bounds_width":
+					this.Width = Convert.ToInt32(value);
+					continue;
+				case "bounds_height":
+					this.Height = Convert.ToInt32(value);
+					continue;
+				case "splitter_distance1":
+					this.splitContainer1.SplitterDistance = Convert.ToInt32(value);
+					continue;
+				case "splitter_distance2":
+					this.splitContainer2.SplitterDistance = Convert.ToInt32(value);
+					continue;
+				}
+				Control[] found = this.Controls.Find(key, true);
+				if (found.Length == 0)
+				{
+					continue;
+				}
+				Control control = found[0];
+				if (control is CheckBox)
+				{
+					((CheckBox)control).Checked = (value == "true");
+				}
+				else if (control is RadioButton)
+				{
+					((RadioButton)control).Checked = (value == "true");
+				}
+				else if (control is NumericUpDown)
+				{
+					((NumericUpDown)control).Value = Convert.ToDecimal(value);
+				}
+				else if (control is DateTimePicker)
+				{
+					((DateTimePicker)control).Value = Convert.ToDateTime(value);
+				}
+				else
+				{
+					control.Text = value;
+				}
+			}
+			// The preview menu's check icon follows the restored preview mode.
+			this.ToolStripMenuItem_preview1.Image = this.radioButton_preview_stretch.Checked ? Properties.Resources.MobSyncIcon13 : null;
+			this.ToolStripMenuItem_preview2.Image = this.radioButton_preview_stretch_all.Checked ? Properties.Resources.MobSyncIcon13 : null;
+			this.ToolStripMenuItem_preview3.Image = this.radioButton_preview_original.Checked ? Properties.Resources.MobSyncIcon13 : null;
+		}
+
 		private void setToolStripMenuItem_image(int num)
 		{
 			// Setting the value fires numericUpDown_default_folder_ValueChanged, which calls this
@@ -248,31 +322,31 @@ namespace gally
 			this.numericUpDown_default_folder.Value = (decimal)((long)num);	// 整理先フォルダ
 
 			//アイコン更新
-			this.folder1ToolStripMenuItem.Image = Properties.Resources._1b;
-			this.folder2ToolStripMenuItem.Image = Properties.Resources._2b;
-			this.folder3ToolStripMenuItem.Image = Properties.Resources._3b;
-			this.folder4ToolStripMenuItem.Image = Properties.Resources._4b;
-			this.folder5ToolStripMenuItem.Image = Properties.Resources._5b;
-			this.folder6ToolStripMenuItem.Image = Properties.Resources._6b;
+			this.folder1ToolStripMenuItem.Image = Properties.Resources.Icon1B;
+			this.folder2ToolStripMenuItem.Image = Properties.Resources.Icon2B;
+			this.folder3ToolStripMenuItem.Image = Properties.Resources.Icon3B;
+			this.folder4ToolStripMenuItem.Image = Properties.Resources.Icon4B;
+			this.folder5ToolStripMenuItem.Image = Properties.Resources.Icon5B;
+			this.folder6ToolStripMenuItem.Image = Properties.Resources.Icon6B;
 
 			switch ( num ){
 			case 1:
-				this.folder1ToolStripMenuItem.Image = Properties.Resources._1a;
+				this.folder1ToolStripMenuItem.Image = Properties.Resources.Icon1A;
 				break;
 			case 2:
-				this.folder2ToolStripMenuItem.Image = Properties.Resources._2a;
+				this.folder2ToolStripMenuItem.Image = Properties.Resources.Icon2A;
 				break;
 			case 3:
-				this.folder3ToolStripMenuItem.Image = Properties.Resources._3a;
+				this.folder3ToolStripMenuItem.Image = Properties.Resources.Icon3A;
 				break;
 			case 4:
-				this.folder4ToolStripMenuItem.Image = Properties.Resources._4a;
+				this.folder4ToolStripMenuItem.Image = Properties.Resources.Icon4A;
 				break;
 			case 5:
-				this.folder5ToolStripMenuItem.Image = Properties.Resources._5a;
+				this.folder5ToolStripMenuItem.Image = Properties.Resources.Icon5A;
 				break;
 			case 6:
-				this.folder6ToolStripMenuItem.Image = Properties.Resources._6a;
+				this.folder6ToolStripMenuItem.Image = Properties.Resources.Icon6A;
 				break;
 			}
 
@@ -437,7 +511,7 @@ namespace gally
 		private void toolStripButton2_Click(object sender, EventArgs e)
 		{
 			this.radioButton_preview_stretch.Checked = true;	// 伸縮あり
-			this.ToolStripMenuItem_preview1.Image = Properties.Resources.mobsync_13;
+			this.ToolStripMenuItem_preview1.Image = Properties.Resources.MobSyncIcon13;
 			this.ToolStripMenuItem_preview2.Image = null;
 			this.ToolStripMenuItem_preview3.Image = null;
 
@@ -450,7 +524,7 @@ namespace gally
 		{
 			this.radioButton_preview_stretch_all.Checked = true;	// 伸縮あり（拡大あり）
 			this.ToolStripMenuItem_preview1.Image = null;
-			this.ToolStripMenuItem_preview2.Image = Properties.Resources.mobsync_13;
+			this.ToolStripMenuItem_preview2.Image = Properties.Resources.MobSyncIcon13;
 			this.ToolStripMenuItem_preview3.Image = null;
 
 			call_preview();
@@ -462,7 +536,7 @@ namespace gally
 			this.radioButton_preview_original.Checked = true;	// 原寸表示
 			this.ToolStripMenuItem_preview1.Image = null;
 			this.ToolStripMenuItem_preview2.Image = null;
-			this.ToolStripMenuItem_preview3.Image = Properties.Resources.mobsync_13;
+			this.ToolStripMenuItem_preview3.Image = Properties.Resources.MobSyncIcon13;
 
 			call_preview();
 			call_preview();

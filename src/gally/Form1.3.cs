@@ -66,7 +66,7 @@ namespace gally
 		/// </summary>
 		private void radioButton_preview_stretch_Click(object sender, System.EventArgs e)
 		{
-			ToolStripMenuItem_preview1.Image=Properties.Resources.mobsync_13;
+			ToolStripMenuItem_preview1.Image=Properties.Resources.MobSyncIcon13;
 			ToolStripMenuItem_preview2.Image=null;
 			ToolStripMenuItem_preview3.Image=null;
 		}
@@ -74,7 +74,7 @@ namespace gally
 		private void radioButton_preview_stretch_all_Click(object sender, System.EventArgs e)
 		{
 			ToolStripMenuItem_preview1.Image=null;
-			ToolStripMenuItem_preview2.Image=Properties.Resources.mobsync_13;
+			ToolStripMenuItem_preview2.Image=Properties.Resources.MobSyncIcon13;
 			ToolStripMenuItem_preview3.Image=null;
 		}
 
@@ -82,7 +82,7 @@ namespace gally
 		{
 			ToolStripMenuItem_preview1.Image=null;
 			ToolStripMenuItem_preview2.Image=null;
-			ToolStripMenuItem_preview3.Image=Properties.Resources.mobsync_13;
+			ToolStripMenuItem_preview3.Image=Properties.Resources.MobSyncIcon13;
 		}
 
 		private void プレビューToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -11,6 +11,50 @@ namespace gally
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		public Form1()
+		{
+			InitializeComponent();
+			// The root is expandable from the start; its children are made by make_desktop.
+			treeView_folder.Nodes.Add("デスクトップ").Nodes.Add("dummy");
+		}
+
+		/// <summary>
+		/// Fills the desktop root with the documents folder, "my computer" and the folders on the
+		/// desktop, each with a placeholder child.
+		/// </summary>
+		private void make_desktop()
+		{
+			System.Windows.Forms.TreeNode node = treeView_folder.Nodes[0];
+			string mycomputername = "マイ コンピュータ";
+			node.Nodes.Clear();
+			node.Nodes.Add("マイ ドキュメント").Nodes.Add("dummy");
+			node.Nodes.Add(mycomputername, mycomputername).Nodes.Add("dummy");
+			System.IO.DirectoryInfo info = new System.IO.DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory));
+			if (info.Exists)
+			{
+				foreach (System.IO.DirectoryInfo di in info.GetDirectories())
+				{
+					node.Nodes.Add(di.Name).Nodes.Add("dummy");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Fills "my computer" with one node per drive; the text after '|' is the drive as the path
+		/// logic expects it: "C:\" becomes "C:" (':' is expanded back to ":\"), and the Unix root
+		/// "/" becomes "\", which MONO_IOMAP reads as "/".
+		/// </summary>
+		private void make_mycomputer()
+		{
+			System.Windows.Forms.TreeNode node = treeView_folder.Nodes.Find("マイ コンピュータ", true)[0];
+			node.Nodes.Clear();
+			foreach (System.IO.DriveInfo d in System.IO.DriveInfo.GetDrives())
+			{
+				string drive = d.Name.Replace("/", "\\").Replace(":\\", ":");
+				node.Nodes.Add("ドライブ(" + d.Name + ")|" + drive).Nodes.Add("dummy");
+			}
+		}
+
 		/// <summary>
 		/// Fills a node's children on demand; each child gets a placeholder node so the tree shows
 		/// an expand marker before its contents are read.
