@@ -772,9 +772,10 @@ namespace gally
 			System.IO.FileAttributes fileAttributes;
 		 
 			fileAttributes = System.IO.File.GetAttributes(filepath_wk);
-			// In normal move mode a read-only source is kept, so the result is a copy; only the
-			// forced mode clears the attribute and sends the source to the recycle bin.
-			if ( this.radioButton_move_normal.Checked == true && (System.IO.FileAttributes.ReadOnly & fileAttributes) == System.IO.FileAttributes.ReadOnly ){
+			// In copy mode the source is always kept; in normal move mode a read-only source is
+			// kept, so the result is a copy; only the forced mode clears the attribute and sends
+			// the source to the recycle bin.
+			if ( this.radioButton_copy.Checked == true || (this.radioButton_move_normal.Checked == true && (System.IO.FileAttributes.ReadOnly & fileAttributes) == System.IO.FileAttributes.ReadOnly) ){
 				return;
 			}
 
@@ -789,7 +790,7 @@ namespace gally
 			}
 
 			try {
-				LanviTra.VisualBasic.Features.My.ComputerOfClient.FileSystem.DeleteFile(filepath_wk, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+				LanviTra.VisualBasic.Features.My.ComputerOfClient.FileSystem.DeleteFile(filepath_wk, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin, Microsoft.VisualBasic.FileIO.UICancelOption.ThrowException);
 			}
 			catch {
 				toolStripStatusLabel3.Text = "ごみ箱への移動に失敗しました";
@@ -838,7 +839,7 @@ namespace gally
 			// Like file_move, this acts only on the last selected item, and its thumbnail is
 			// swapped only after the delete succeeds.
 			try {
-				LanviTra.VisualBasic.Features.My.ComputerOfClient.FileSystem.DeleteFile(this.label_argv.Text, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin);
+				LanviTra.VisualBasic.Features.My.ComputerOfClient.FileSystem.DeleteFile(this.label_argv.Text, Microsoft.VisualBasic.FileIO.UIOption.OnlyErrorDialogs, Microsoft.VisualBasic.FileIO.RecycleOption.SendToRecycleBin, Microsoft.VisualBasic.FileIO.UICancelOption.ThrowException);
 				toolStripStatusLabel3.Text = "ごみ箱へ移動しました";
 
 				foreach (int index in indices) {

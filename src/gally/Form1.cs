@@ -690,13 +690,14 @@ namespace gally
 
 			if (radioButton_tool_default.Checked == true)
 			{
-				// The path is quoted so names with spaces reach the shell or the chosen viewer as
-				// one argument.
+				// The path is quoted so names with spaces reach the shell as one name.
 				System.Diagnostics.Process.Start("\"" + label_argv.Text + "\"");
 			}
 			else
 			{
-				System.Diagnostics.Process.Start("\"" + textBox_tool_path.Text + "\"", "\"" + label_argv.Text + "\"");
+				// The tool's own file name is passed as it is; the image path is quoted so names
+				// with spaces reach the chosen viewer as one argument.
+				System.Diagnostics.Process.Start(textBox_tool_path.Text, "\"" + label_argv.Text + "\"");
 			}
 		}
 
