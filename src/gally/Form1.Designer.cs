@@ -867,6 +867,7 @@ namespace gally
 			// 
 			// dateTimePicker_from
 			// 
+			this.dateTimePicker_from.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dateTimePicker_from.Location = new System.Drawing.Point(140, 78);
 			this.dateTimePicker_from.Name = "dateTimePicker_from";
 			this.dateTimePicker_from.Size = new System.Drawing.Size(140, 19);
@@ -882,6 +883,7 @@ namespace gally
 			// 
 			// dateTimePicker_to
 			// 
+			this.dateTimePicker_to.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dateTimePicker_to.Location = new System.Drawing.Point(305, 78);
 			this.dateTimePicker_to.Name = "dateTimePicker_to";
 			this.dateTimePicker_to.Size = new System.Drawing.Size(140, 19);

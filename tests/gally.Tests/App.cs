@@ -62,8 +62,10 @@ namespace gally.Tests
 			string path = Path.Combine(folder ?? Dir, name);
 			Directory.CreateDirectory(Path.GetDirectoryName(path));
 			using (Bitmap bitmap = new Bitmap(width, height))
+			using (Graphics g = Graphics.FromImage(bitmap))
 			{
-				bitmap.Save(path, ImageFormat.Png);
+				g.Clear(Color.Red);
+				bitmap.Save(path, path.EndsWith(".bmp") ? ImageFormat.Bmp : ImageFormat.Png);
 			}
 			return path;
 		}
@@ -105,6 +107,13 @@ namespace gally.Tests
 			int i = List.Items.Cast<ListViewItem>().First(item => item.Text == file).Index;
 			List.Items[i].Selected = true;
 			Raise(List, twice ? "OnMouseDoubleClick" : "OnMouseClick", new MouseEventArgs(MouseButtons.Left, twice ? 2 : 1, 5, 5, 0));
+		}
+
+		/// <summary>True once the item's thumbnail is no longer the red test image.</summary>
+		public bool Done(int index)
+		{
+			Bitmap thumb = (Bitmap)Get<ImageList>("imageList_thumb").Images[index];
+			return thumb.GetPixel(thumb.Width / 2, thumb.Height / 2).ToArgb() != Color.Red.ToArgb();
 		}
 
 		public void Dispose()
