@@ -917,11 +917,11 @@ namespace gally
 				}else{
 					pictureBox_slideshow.Dock = System.Windows.Forms.DockStyle.Fill;
 					pictureBox_slideshow.Visible = true;
-					// The image is read through a stream, and the stream is closed after display.
-					// Image.FromFile would keep the file locked, so the file can still be moved or
-					// deleted while it is shown.
+					// The image is read through a stream and copied, and the stream is closed after
+					// display. Image.FromFile would keep the file locked, so the file can still be
+					// moved or deleted while it is shown.
 					FileStream fs = new FileStream(listView_file.Items[num].Text, FileMode.Open, FileAccess.Read);
-					pictureBox_slideshow.Image = Image.FromStream(fs);
+					pictureBox_slideshow.Image = new Bitmap(Image.FromStream(fs));
 
 					this.toolStripStatusLabel2.Text = " ファイル情報::" + listView_file.Items[num].Text;
 					fs.Close();
