@@ -309,10 +309,15 @@ namespace gally
 					control.Text = value;
 				}
 			}
-			// The preview menu's check icon follows the restored preview mode.
-			this.ToolStripMenuItem_preview1.Image = this.radioButton_preview_stretch.Checked ? Properties.Resources.MobSyncIcon13 : null;
-			this.ToolStripMenuItem_preview2.Image = this.radioButton_preview_stretch_all.Checked ? Properties.Resources.MobSyncIcon13 : null;
-			this.ToolStripMenuItem_preview3.Image = this.radioButton_preview_original.Checked ? Properties.Resources.MobSyncIcon13 : null;
+			// The preview menu's check icon follows the restored preview mode, as on a click.
+			if (this.radioButton_preview_stretch_all.Checked == true)
+			{
+				radioButton_preview_stretch_all_Click(this, EventArgs.Empty);
+			}
+			else if (this.radioButton_preview_original.Checked == true)
+			{
+				radioButton_preview_original_Click(this, EventArgs.Empty);
+			}
 		}
 
 		private void setToolStripMenuItem_image(int num)
