@@ -49,7 +49,6 @@ namespace gally.Tests
 		}
 
 		public T Get<T>(string name) => (T)typeof(Form1).GetField(name, Any).GetValue(Form);
-		public object Call(string method, params object[] args) => typeof(Form1).GetMethod(method, Any).Invoke(Form, args);
 		public string Status(int n) => Get<ToolStripStatusLabel>("toolStripStatusLabel" + n).Text;
 		public ListView List => Get<ListView>("listView_file");
 
