@@ -926,7 +926,10 @@ namespace gally
 					// display. Image.FromFile would keep the file locked, so the file can still be
 					// moved or deleted while it is shown.
 					FileStream fs = new FileStream(listView_file.Items[num].Text, FileMode.Open, FileAccess.Read);
-					pictureBox_slideshow.Image = new Bitmap(Image.FromStream(fs));
+					using (Image image = Image.FromStream(fs))
+					{
+						pictureBox_slideshow.Image = new Bitmap(image);
+					}
 
 					this.toolStripStatusLabel2.Text = " ファイル情報::" + listView_file.Items[num].Text;
 					fs.Close();
