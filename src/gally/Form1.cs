@@ -395,8 +395,16 @@ namespace gally
 					strfilter = strfilter + " AND ";
 				}
 				// Size bounds are parsed as integers before being placed in the filter expression,
-				// so only numbers reach it; a non-numeric entry throws here.
-				strfilter = strfilter + "file_size >=" + System.Convert.ToInt32(textBox_filesize_from.Text).ToString("0") + " AND file_size <=" + System.Convert.ToInt32(textBox_filesize_to.Text).ToString("0");
+				// so only numbers reach it; an empty or unreadable bound switches the size filter
+				// off, as an unreadable file-count cap does below.
+				try
+				{
+					strfilter = strfilter + "file_size >=" + System.Convert.ToInt32(textBox_filesize_from.Text).ToString("0") + " AND file_size <=" + System.Convert.ToInt32(textBox_filesize_to.Text).ToString("0");
+				}
+				catch
+				{
+					checkBox_filter_size.Checked = false;
+				}
 			}
 			if (checkBox_filter_name.Checked == true)
 			{
@@ -435,6 +443,7 @@ namespace gally
 
 			foreach (System.Data.DataRowView each_row in dataView_files)
 			{
+				FileStream fs = null;
 				try
 				{
 				string file_fullpath = (string)each_row["file_fullpath"];
@@ -454,7 +463,7 @@ namespace gally
 				}
 				else
 				{
-					FileStream fs = new System.IO.FileStream(file_fullpath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+					fs = new System.IO.FileStream(file_fullpath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 					try
 					{
 						pictureBox_tmp.Image = System.Drawing.Image.FromStream(fs);
@@ -486,7 +495,10 @@ namespace gally
 						g.FillRectangle(Brushes.White, g.VisibleClipBounds);
 						int thumbnail_x = (thumb_width-thumbnail_w)/2;
 						Rectangle rect1 = new System.Drawing.Rectangle(thumbnail_x, 0, thumbnail_w, thumb_height);
-						g.DrawImage(pictureBox_tmp.Image.GetThumbnailImage(thumbnail_w, thumb_height, null, System.IntPtr.Zero), rect1);
+						System.Drawing.Image thumbnail = pictureBox_tmp.Image.GetThumbnailImage(thumbnail_w, thumb_height, null, System.IntPtr.Zero);
+						g.DrawImage(thumbnail, rect1);
+						thumbnail.Dispose();
+						g.Dispose();
 						pictureBox_tmp2.Invalidate();
 						imageList_thumb.Images.Add(pictureBox_tmp2.Image);
 					}
@@ -500,10 +512,18 @@ namespace gally
 						g.FillRectangle(Brushes.White, g.VisibleClipBounds);
 						int thumbnail_y = (thumb_height-thumbnail_h)/2;
 						Rectangle rect1 = new System.Drawing.Rectangle(0, thumbnail_y, thumb_width, thumbnail_h);
-						g.DrawImage(pictureBox_tmp.Image.GetThumbnailImage(thumb_width, thumbnail_h, null, System.IntPtr.Zero), rect1);
+						System.Drawing.Image thumbnail = pictureBox_tmp.Image.GetThumbnailImage(thumb_width, thumbnail_h, null, System.IntPtr.Zero);
+						g.DrawImage(thumbnail, rect1);
+						thumbnail.Dispose();
+						g.Dispose();
 						pictureBox_tmp2.Invalidate();
 						imageList_thumb.Images.Add(pictureBox_tmp2.Image);
 
+					}
+					// The decoded image is released with its stream; the placeholder is kept.
+					if (pictureBox_tmp.Image != pictureBox5.Image)
+					{
+						pictureBox_tmp.Image.Dispose();
 					}
 					fs.Close();
 				}
@@ -553,6 +573,17 @@ namespace gally
 				}
 				catch
 				{
+					// A file whose thumbnail failed is closed and still gets an image, so the item
+					// and image indexes stay aligned.
+					if (fs != null)
+					{
+						fs.Close();
+					}
+					if (listView_file.Items.Count > imageList_thumb.Images.Count)
+					{
+						imageList_thumb.Images.Add(pictureBox5.Image);
+						n++;
+					}
 				}
 			}
 			toolStripProgressBar1.Value = 0;

@@ -18,11 +18,12 @@ namespace gally.Tests
 				app.Image("a.png");
 				app.Image("b.png");
 				app.Image("c.png", 300, 100);
+				app.Image("d.png", 2000, 1);
 				File.WriteAllText(Path.Combine(app.Dir, "notes.txt"), "x");
 				app.ListFolder(app.Dir);
-				Assert.Equal(3, app.List.Items.Count);
-				Assert.Equal(3, app.Get<ImageList>("imageList_thumb").Images.Count);
-				Assert.EndsWith("(3個中 3個の画像)", app.Status(1));
+				Assert.Equal(4, app.List.Items.Count);
+				Assert.Equal(4, app.Get<ImageList>("imageList_thumb").Images.Count);
+				Assert.EndsWith("(4個中 4個の画像)", app.Status(1));
 				Assert.Empty(app.Messages);
 			}
 		}
@@ -69,6 +70,10 @@ namespace gally.Tests
 				app.Get<TextBox>("textBox_filesize_to").Text = "30";
 				app.ListFolder(app.Dir);
 				Assert.Equal(new[] { "c", "a" }, Listed(app));
+				app.Get<TextBox>("textBox_filesize_to").Text = "";
+				app.ListFolder(app.Dir);
+				Assert.Equal(4, app.List.Items.Count);
+				Assert.False(app.Get<CheckBox>("checkBox_filter_size").Checked);
 				app.Get<CheckBox>("checkBox_filter_size").Checked = false;
 				app.Get<CheckBox>("checkBox_filter_date").Checked = true;
 				app.Get<DateTimePicker>("dateTimePicker_from").Value = new DateTime(2001, 6, 1);
