@@ -828,16 +828,15 @@ namespace gally
 			int file_size = System.Convert.ToInt32(fi.Length) / 1024;
 			DateTime file_date = fi.LastWriteTime;
 			
-			System.IO.FileStream fs = new System.IO.FileStream(filepath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 			// A copy is shown, so the picture no longer reads from the stream once it is closed;
-			// the decoded original is disposed at once.
+			// the decoded original is disposed at once, and the stream is closed even when the
+			// file does not decode.
+			using (System.IO.FileStream fs = new System.IO.FileStream(filepath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 			using (System.Drawing.Image image = System.Drawing.Image.FromStream(fs))
 			{
 				pictureBox_preview.Image = new System.Drawing.Bitmap(image);
 			}
 			toolStripStatusLabel2.Text = " ファイル情報::" + System.IO.Path.GetFileName(filepath) + "::" + file_date.ToString("d") + "::" + file_size.ToString("#,##0") + "kbytes::" + pictureBox_preview.Image.Width + "x" + pictureBox_preview.Image.Height + "px";
-			// The stream is closed after the status line reads the image size.
-			fs.Close();
 
 			toolStripStatusLabel3.Text = "";
 
