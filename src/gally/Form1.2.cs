@@ -896,11 +896,12 @@ namespace gally
 				try {
 					num = Convert.ToInt32(timer_slideshow.Tag);
 	
-					// The index in Tag wraps to the first item once it reaches the item count. If
-					// the list shrinks below the stored index, num is reset here rather than used.
+					// The index in Tag wraps to the first item once it reaches the item count, and
+					// the second item is stored as next. If the list shrinks below the stored index,
+					// num is reset here rather than used.
 					if ( num >= file_num ){
 						num = 0;
-						timer_slideshow.Tag = "0";
+						timer_slideshow.Tag = "1";
 					}else{
 						timer_slideshow.Tag = Convert.ToString(num + 1);
 					}
@@ -918,17 +919,27 @@ namespace gally
 			if ( File.Exists(listView_file.Items[num].Text) == true ){
 				if ( radioButton_slideshow_preview.Checked == true ){
 					pictureBox_slideshow.Visible = false;
-					preview(listView_file.Items[num].Text);
+					try {
+						preview(listView_file.Items[num].Text);
+					}
+					catch {
+						pictureBox_preview.Image = null;
+					}
 				}else{
 					pictureBox_slideshow.Dock = System.Windows.Forms.DockStyle.Fill;
 					pictureBox_slideshow.Visible = true;
 					// The image is read through a stream and copied, and the stream is closed after
 					// display. Image.FromFile would keep the file locked, so the file can still be
-					// moved or deleted while it is shown.
+					// moved or deleted while it is shown. A file that does not decode is shown blank.
 					FileStream fs = new FileStream(listView_file.Items[num].Text, FileMode.Open, FileAccess.Read);
-					using (Image image = Image.FromStream(fs))
-					{
-						pictureBox_slideshow.Image = new Bitmap(image);
+					try {
+						using (Image image = Image.FromStream(fs))
+						{
+							pictureBox_slideshow.Image = new Bitmap(image);
+						}
+					}
+					catch {
+						pictureBox_slideshow.Image = null;
 					}
 
 					this.toolStripStatusLabel2.Text = " ファイル情報::" + listView_file.Items[num].Text;

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace gally.Tests
 		{
 			using (App app = new App())
 			{
-				string a = app.Image("a.png"), b = app.Image("b.png");
+				string a = app.Image("a.png"), b = app.Image("b.png"), c = Path.Combine(app.Dir, "c.png");
+				File.WriteAllText(c, "not an image");
 				app.ListFolder(app.Dir);
 				app.Get<NumericUpDown>("numericUpDown_slideshow_interval").Value = 5;
 				app.Get<TabControl>("tabControl_main").SelectedIndex = 1;
@@ -24,7 +26,7 @@ namespace gally.Tests
 				Assert.False(app.Get<TabControl>("tabControl_main").Enabled);
 				Assert.False(app.Get<ToolStripSplitButton>("toolStripSplitButton2").Enabled);
 				Assert.Equal("スライドショーの停止", button.Text);
-				foreach (string expected in new[] { a, b, a })
+				foreach (string expected in new[] { a, b, c, a })
 				{
 					App.Raise(timer, "OnTick", EventArgs.Empty);
 					Assert.Equal(" ファイル情報::" + expected, app.Status(2));
@@ -51,6 +53,9 @@ namespace gally.Tests
 				App.Raise(app.Get<Timer>("timer_slideshow"), "OnTick", EventArgs.Empty);
 				Assert.False(app.Get<PictureBox>("pictureBox_slideshow").Visible);
 				Assert.Equal(41, app.Get<PictureBox>("pictureBox_preview").Image.Width);
+				File.WriteAllText(app.List.Items[0].Text, "not an image");
+				App.Raise(app.Get<Timer>("timer_slideshow"), "OnTick", EventArgs.Empty);
+				Assert.Null(app.Get<PictureBox>("pictureBox_preview").Image);
 			}
 		}
 	}
