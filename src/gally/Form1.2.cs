@@ -760,10 +760,12 @@ namespace gally
 			try {
 				File.Copy(filepath_wk,seiriFilename);
 
-				// The thumbnail is swapped for the image in pictureBox5 to mark the item as
-				// handled while its row stays in place.
+				// The thumbnail of the moved file alone is swapped for the image in pictureBox5 to
+				// mark the item as handled while its row stays in place.
 				foreach (int index in indices) {
-					imageList_thumb.Images[index] = this.pictureBox5.Image;
+					if ( listView_file.Items[index].Text == filepath_wk ){
+						imageList_thumb.Images[index] = this.pictureBox5.Image;
+					}
 				}
 			}
 			catch {
@@ -848,7 +850,9 @@ namespace gally
 				toolStripStatusLabel3.Text = "ごみ箱へ移動しました";
 
 				foreach (int index in indices) {
-					imageList_thumb.Images[index] = this.pictureBox5.Image;
+					if ( listView_file.Items[index].Text == this.label_argv.Text ){
+						imageList_thumb.Images[index] = this.pictureBox5.Image;
+					}
 				}
 			}
 			catch {

@@ -47,6 +47,20 @@ namespace gally.Tests
 		}
 
 		[Fact]
+		public void With_two_images_selected_organizing_moves_the_last_and_swaps_only_its_thumbnail()
+		{
+			using (App app = Listed(out string dest, "a.png", "b.png"))
+			{
+				app.List.Items[0].Selected = true;
+				app.List.Items[1].Selected = true;
+				Menu(app, "ToolStripMenuItem_context_folder1");
+				Assert.Equal(new[] { Path.Combine(dest, "b.png") }, Directory.GetFiles(dest));
+				Assert.False(app.Done(0));
+				Assert.True(app.Done(1));
+			}
+		}
+
+		[Fact]
 		public void A_taken_name_is_refused_when_numbering_is_off()
 		{
 			using (App app = Listed(out string dest, "cat.png"))
@@ -87,6 +101,7 @@ namespace gally.Tests
 		{
 			using (App app = Listed(out string dest, "a.png", "b.png"))
 			{
+				app.List.Items[0].Selected = true;
 				app.List.Items[1].Selected = true;
 				Menu(app, "ToolStripMenuItem_context_trash");
 				Assert.Equal("ごみ箱へ移動しました", app.Status(3));
