@@ -797,7 +797,10 @@ namespace gally
 				pictureBox_preview.Image = null;
 				foreach (int i in c)
 				{
-					this.imageList_thumb.Images[i] = pictureBox5.Image;
+					if (this.listView_file.Items[i].Text == label_argv.Text)
+					{
+						this.imageList_thumb.Images[i] = pictureBox5.Image;
+					}
 				}
 				toolStripStatusLabel2.Text = "";
 				toolStripStatusLabel3.Text = "この画像は整理済です。";

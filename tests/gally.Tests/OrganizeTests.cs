@@ -47,13 +47,14 @@ namespace gally.Tests
 		}
 
 		[Fact]
-		public void With_two_images_selected_organizing_moves_the_last_and_swaps_only_its_thumbnail()
+		public void With_two_images_selected_organizing_moves_the_last_and_swaps_only_its_thumbnail_also_when_both_are_clicked()
 		{
 			using (App app = Listed(out string dest, "a.png", "b.png"))
 			{
 				app.List.Items[0].Selected = true;
 				app.List.Items[1].Selected = true;
 				Menu(app, "ToolStripMenuItem_context_folder1");
+				App.Raise(app.List, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 				Assert.Equal(new[] { Path.Combine(dest, "b.png") }, Directory.GetFiles(dest));
 				Assert.False(app.Done(0));
 				Assert.True(app.Done(1));
