@@ -28,217 +28,215 @@ namespace gally
 			{
 				Program.SHEmptyRecycleBin(IntPtr.Zero, "", 0U);
 			}
-			string a = "";
-			string b = this.label_inifile.Text;
-			StreamWriter c = null;
-			c = new StreamWriter(b, false, System.Text.Encoding.GetEncoding(932));
-			a += "textBox_searchpattern=" + this.textBox_searchpattern.Text + "\r\n";
+			string settings = "";
+			StreamWriter writer = new StreamWriter(this.label_inifile.Text, false, System.Text.Encoding.GetEncoding(932));
+			settings += "textBox_searchpattern=" + this.textBox_searchpattern.Text + "\r\n";
 			if (this.checkBox_filter_date.Checked == true)
 			{
-				a += "checkBox_filter_date=" + "true" + "\r\n";
+				settings += "checkBox_filter_date=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_filter_date=" + "false" + "\r\n";
+				settings += "checkBox_filter_date=" + "false" + "\r\n";
 			}
 			// DateTime values are written in the current culture's format, so reading them back
 			// depends on the same culture.
-			a = a + "dateTimePicker_from=" + this.dateTimePicker_from.Value + "\r\n";
-			a = a + "dateTimePicker_to=" + this.dateTimePicker_to.Value + "\r\n";
+			settings = settings + "dateTimePicker_from=" + this.dateTimePicker_from.Value + "\r\n";
+			settings = settings + "dateTimePicker_to=" + this.dateTimePicker_to.Value + "\r\n";
 			if (this.checkBox_filter_size.Checked == true)
 			{
-				a += "checkBox_filter_size=" + "true" + "\r\n";
+				settings += "checkBox_filter_size=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_filter_size=" + "false" + "\r\n";
+				settings += "checkBox_filter_size=" + "false" + "\r\n";
 			}
-			a = a + "textBox_filesize_from=" + this.textBox_filesize_from.Text + "\r\n";
-			a = a + "textBox_filesize_to=" + this.textBox_filesize_to.Text + "\r\n";
+			settings = settings + "textBox_filesize_from=" + this.textBox_filesize_from.Text + "\r\n";
+			settings = settings + "textBox_filesize_to=" + this.textBox_filesize_to.Text + "\r\n";
 			if (this.checkBox_filter_name.Checked == true)
 			{
-				a += "checkBox_filter_name=" + "true" + "\r\n";
+				settings += "checkBox_filter_name=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_filter_name=" + "false" + "\r\n";
+				settings += "checkBox_filter_name=" + "false" + "\r\n";
 			}
-			a = a + "textBox_filter_name=" + this.textBox_filter_name.Text + "\r\n";
+			settings = settings + "textBox_filter_name=" + this.textBox_filter_name.Text + "\r\n";
 			if (this.checkBox_maxfilenum.Checked == true)
 			{
-				a += "checkBox_maxfilenum=" + "true" + "\r\n";
+				settings += "checkBox_maxfilenum=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_maxfilenum=" + "false" + "\r\n";
+				settings += "checkBox_maxfilenum=" + "false" + "\r\n";
 			}
-			a = a + "textBox_maxfilenum=" + this.textBox_maxfilenum.Text + "\r\n";
+			settings = settings + "textBox_maxfilenum=" + this.textBox_maxfilenum.Text + "\r\n";
 			if (this.checkBox_time_max.Checked == true)
 			{
-				a += "checkBox_time_max=" + "true" + "\r\n";
+				settings += "checkBox_time_max=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_time_max=" + "false" + "\r\n";
+				settings += "checkBox_time_max=" + "false" + "\r\n";
 			}
-			a = a + "numericUpDown_time_max=" + this.numericUpDown_time_max.Value + "\r\n";
+			settings = settings + "numericUpDown_time_max=" + this.numericUpDown_time_max.Value + "\r\n";
 
 			// For each radio group only the checked option is written, so each group leaves at
 			// most one "true" line and no "false" line.
 			if (this.radioButton_sort_folder_up.Checked == true)
 			{
-				a += "radioButton_sort_folder_up=" + "true" + "\r\n";
+				settings += "radioButton_sort_folder_up=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_folder_down.Checked == true)
 			{
-				a += "radioButton_sort_folder_down=" + "true" + "\r\n";
+				settings += "radioButton_sort_folder_down=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_date_up.Checked == true)
 			{
-				a += "radioButton_sort_date_up=" + "true" + "\r\n";
+				settings += "radioButton_sort_date_up=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_date_down.Checked == true)
 			{
-				a += "radioButton_sort_date_down=" + "true" + "\r\n";
+				settings += "radioButton_sort_date_down=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_size_up.Checked == true)
 			{
-				a += "radioButton_sort_size_up=" + "true" + "\r\n";
+				settings += "radioButton_sort_size_up=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_size_down.Checked == true)
 			{
-				a += "radioButton_sort_size_down=" + "true" + "\r\n";
+				settings += "radioButton_sort_size_down=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_name_up.Checked == true)
 			{
-				a += "radioButton_sort_name_up=" + "true" + "\r\n";
+				settings += "radioButton_sort_name_up=" + "true" + "\r\n";
 			}
 			if (this.radioButton_sort_name_down.Checked == true)
 			{
-				a += "radioButton_sort_name_down=" + "true" + "\r\n";
+				settings += "radioButton_sort_name_down=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_size160.Checked == true)
 			{
-				a += "radioButton_thumb_size160=" + "true" + "\r\n";
+				settings += "radioButton_thumb_size160=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_size120.Checked == true)
 			{
-				a += "radioButton_thumb_size120=" + "true" + "\r\n";
+				settings += "radioButton_thumb_size120=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_size80.Checked == true)
 			{
-				a += "radioButton_thumb_size80=" + "true" + "\r\n";
+				settings += "radioButton_thumb_size80=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_size60.Checked == true)
 			{
-				a += "radioButton_thumb_size60=" + "true" + "\r\n";
+				settings += "radioButton_thumb_size60=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_size_free.Checked == true)
 			{
-				a += "radioButton_thumb_size_free=" + "true" + "\r\n";
+				settings += "radioButton_thumb_size_free=" + "true" + "\r\n";
 			}
 			if (this.radioButton_thumb_noimage.Checked == true)
 			{
-				a += "radioButton_thumb_noimage=" + "true" + "\r\n";
+				settings += "radioButton_thumb_noimage=" + "true" + "\r\n";
 			}
-			a = a + "numericUpDown_thumbsize_width=" + this.numericUpDown_thumbsize_width.Value + "\r\n";
-			a = a + "numericUpDown_thumbsize_height=" + this.numericUpDown_thumbsize_height.Value + "\r\n";
+			settings = settings + "numericUpDown_thumbsize_width=" + this.numericUpDown_thumbsize_width.Value + "\r\n";
+			settings = settings + "numericUpDown_thumbsize_height=" + this.numericUpDown_thumbsize_height.Value + "\r\n";
 			if (this.radioButton_preview_stretch_all.Checked == true)
 			{
-				a += "radioButton_preview_stretch_all=" + "true" + "\r\n";
+				settings += "radioButton_preview_stretch_all=" + "true" + "\r\n";
 			}
 			if (this.radioButton_preview_stretch.Checked == true)
 			{
-				a += "radioButton_preview_stretch=" + "true" + "\r\n";
+				settings += "radioButton_preview_stretch=" + "true" + "\r\n";
 			}
 			if (this.radioButton_preview_original.Checked == true)
 			{
-				a += "radioButton_preview_original=" + "true" + "\r\n";
+				settings += "radioButton_preview_original=" + "true" + "\r\n";
 			}
-			a = a + "textBox_folder1=" + this.textBox_folder1.Text + "\r\n";
-			a = a + "textBox_folder2=" + this.textBox_folder2.Text + "\r\n";
-			a = a + "textBox_folder3=" + this.textBox_folder3.Text + "\r\n";
-			a = a + "textBox_folder4=" + this.textBox_folder4.Text + "\r\n";
-			a = a + "textBox_folder5=" + this.textBox_folder5.Text + "\r\n";
-			a = a + "textBox_folder6=" + this.textBox_folder6.Text + "\r\n";
-			a = a + "numericUpDown_default_folder=" + this.numericUpDown_default_folder.Value + "\r\n";
+			settings = settings + "textBox_folder1=" + this.textBox_folder1.Text + "\r\n";
+			settings = settings + "textBox_folder2=" + this.textBox_folder2.Text + "\r\n";
+			settings = settings + "textBox_folder3=" + this.textBox_folder3.Text + "\r\n";
+			settings = settings + "textBox_folder4=" + this.textBox_folder4.Text + "\r\n";
+			settings = settings + "textBox_folder5=" + this.textBox_folder5.Text + "\r\n";
+			settings = settings + "textBox_folder6=" + this.textBox_folder6.Text + "\r\n";
+			settings = settings + "numericUpDown_default_folder=" + this.numericUpDown_default_folder.Value + "\r\n";
 			if (this.radioButton_use_original_filename.Checked == true)
 			{
-				a += "radioButton_use_original_filename=" + "true" + "\r\n";
+				settings += "radioButton_use_original_filename=" + "true" + "\r\n";
 			}
 			if (this.radioButton_use_specified_filename.Checked == true)
 			{
-				a += "radioButton_use_specified_filename=" + "true" + "\r\n";
+				settings += "radioButton_use_specified_filename=" + "true" + "\r\n";
 			}
-			a = a + "textBox_filename=" + this.textBox_filename.Text + "\r\n";
+			settings = settings + "textBox_filename=" + this.textBox_filename.Text + "\r\n";
 			if (this.radioButton_add4digit_first.Checked == true)
 			{
-				a += "radioButton_add4digit_first=" + "true" + "\r\n";
+				settings += "radioButton_add4digit_first=" + "true" + "\r\n";
 			}
 			if (this.radioButton_add4digit_end.Checked == true)
 			{
-				a += "radioButton_add4digit_end=" + "true" + "\r\n";
+				settings += "radioButton_add4digit_end=" + "true" + "\r\n";
 			}
 			if (this.radioButton_confirm_overwrite.Checked == true)
 			{
-				a += "radioButton_confirm_overwrite=" + "true" + "\r\n";
+				settings += "radioButton_confirm_overwrite=" + "true" + "\r\n";
 			}
 			if (this.radioButton_move_normal.Checked == true)
 			{
-				a += "radioButton_move_normal=" + "true" + "\r\n";
+				settings += "radioButton_move_normal=" + "true" + "\r\n";
 			}
 			if (this.radioButton_move_force.Checked == true)
 			{
-				a += "radioButton_move_force=" + "true" + "\r\n";
+				settings += "radioButton_move_force=" + "true" + "\r\n";
 			}
 			if (this.radioButton_copy.Checked == true)
 			{
-				a += "radioButton_copy=" + "true" + "\r\n";
+				settings += "radioButton_copy=" + "true" + "\r\n";
 			}
-			a = a + "comboBox_mouse_left_click=" + this.comboBox_mouse_left_click.Text + "\r\n";
-			a = a + "comboBox_mouse_left_doubleclick=" + this.comboBox_mouse_left_doubleclick.Text + "\r\n";
+			settings = settings + "comboBox_mouse_left_click=" + this.comboBox_mouse_left_click.Text + "\r\n";
+			settings = settings + "comboBox_mouse_left_doubleclick=" + this.comboBox_mouse_left_doubleclick.Text + "\r\n";
 			if (this.radioButton_tool_default.Checked == true)
 			{
-				a += "radioButton_tool_default=" + "true" + "\r\n";
+				settings += "radioButton_tool_default=" + "true" + "\r\n";
 			}
 			if (this.radioButton_tool_specified.Checked == true)
 			{
-				a += "radioButton_tool_specified=" + "true" + "\r\n";
+				settings += "radioButton_tool_specified=" + "true" + "\r\n";
 			}
-			a = a + "textBox_tool_path=" + this.textBox_tool_path.Text + "\r\n";
+			settings = settings + "textBox_tool_path=" + this.textBox_tool_path.Text + "\r\n";
 			if (this.radioButton_slideshow_order_normal.Checked == true)
 			{
-				a += "radioButton_slideshow_order_normal=" + "true" + "\r\n";
+				settings += "radioButton_slideshow_order_normal=" + "true" + "\r\n";
 			}
 			if (this.radioButton_slideshow_order_random.Checked == true)
 			{
-				a += "radioButton_slideshow_order_random=" + "true" + "\r\n";
+				settings += "radioButton_slideshow_order_random=" + "true" + "\r\n";
 			}
 			if (this.radioButton_slideshow_max.Checked == true)
 			{
-				a += "radioButton_slideshow_max=" + "true" + "\r\n";
+				settings += "radioButton_slideshow_max=" + "true" + "\r\n";
 			}
 			if (this.radioButton_slideshow_preview.Checked == true)
 			{
-				a += "radioButton_slideshow_preview=" + "true" + "\r\n";
+				settings += "radioButton_slideshow_preview=" + "true" + "\r\n";
 			}
-			a = a + "numericUpDown_slideshow_interval=" + this.numericUpDown_slideshow_interval.Value + "\r\n";
-			a = a + "bounds_x=" + Convert.ToString(base.Bounds.X) + "\r\n";
-			a = a + "bounds_y=" + Convert.ToString(base.Bounds.Y) + "\r\n";
-			a = a + "bounds_width=" + Convert.ToString(base.Bounds.Width) + "\r\n";
-			a = a + "bounds_height=" + Convert.ToString(base.Bounds.Height) + "\r\n";
-			a = a + "splitter_distance1=" + Convert.ToString(this.splitContainer1.SplitterDistance) + "\r\n";
-			a = a + "splitter_distance2=" + Convert.ToString(this.splitContainer2.SplitterDistance) + "\r\n";
+			settings = settings + "numericUpDown_slideshow_interval=" + this.numericUpDown_slideshow_interval.Value + "\r\n";
+			settings = settings + "bounds_x=" + Convert.ToString(base.Bounds.X) + "\r\n";
+			settings = settings + "bounds_y=" + Convert.ToString(base.Bounds.Y) + "\r\n";
+			settings = settings + "bounds_width=" + Convert.ToString(base.Bounds.Width) + "\r\n";
+			settings = settings + "bounds_height=" + Convert.ToString(base.Bounds.Height) + "\r\n";
+			settings = settings + "splitter_distance1=" + Convert.ToString(this.splitContainer1.SplitterDistance) + "\r\n";
+			settings = settings + "splitter_distance2=" + Convert.ToString(this.splitContainer2.SplitterDistance) + "\r\n";
 			if (this.checkBox_empty_trashbox.Checked == true)
 			{
-				a += "checkBox_empty_trashbox=" + "true" + "\r\n";
+				settings += "checkBox_empty_trashbox=" + "true" + "\r\n";
 			}
 			else
 			{
-				a += "checkBox_empty_trashbox=" + "false" + "\r\n";
+				settings += "checkBox_empty_trashbox=" + "false" + "\r\n";
 			}
-			c.Write(a);
-			c.Close();
+			writer.Write(settings);
+			writer.Close();
 		}
 
 		/// <summary>
