@@ -221,10 +221,10 @@ namespace gally
 				settings += "radioButton_slideshow_preview=" + "true" + "\r\n";
 			}
 			settings = settings + "numericUpDown_slideshow_interval=" + this.numericUpDown_slideshow_interval.Value + "\r\n";
-			settings = settings + "bounds_x=" + Convert.ToString(base.Bounds.X) + "\r\n";
-			settings = settings + "bounds_y=" + Convert.ToString(base.Bounds.Y) + "\r\n";
-			settings = settings + "bounds_width=" + Convert.ToString(base.Bounds.Width) + "\r\n";
-			settings = settings + "bounds_height=" + Convert.ToString(base.Bounds.Height) + "\r\n";
+			settings = settings + "bounds_x=" + Convert.ToString(this.Bounds.X) + "\r\n";
+			settings = settings + "bounds_y=" + Convert.ToString(this.Bounds.Y) + "\r\n";
+			settings = settings + "bounds_width=" + Convert.ToString(this.Bounds.Width) + "\r\n";
+			settings = settings + "bounds_height=" + Convert.ToString(this.Bounds.Height) + "\r\n";
 			settings = settings + "splitter_distance1=" + Convert.ToString(this.splitContainer1.SplitterDistance) + "\r\n";
 			settings = settings + "splitter_distance2=" + Convert.ToString(this.splitContainer2.SplitterDistance) + "\r\n";
 			if (this.checkBox_empty_trashbox.Checked == true)
@@ -322,7 +322,7 @@ namespace gally
 		{
 			// Setting the value fires numericUpDown_default_folder_ValueChanged, which calls this
 			// method again; the repeat sees the same value and ends, so there is no loop.
-			this.numericUpDown_default_folder.Value = (decimal)((long)num);	// 整理先フォルダ
+			this.numericUpDown_default_folder.Value = num;	// 整理先フォルダ
 
 			//アイコン更新
 			this.folder1ToolStripMenuItem.Image = Properties.Resources.Icon1B;
@@ -1044,7 +1044,7 @@ namespace gally
 				}
 				// The progress is a whole percent of the items handled, for example the 3rd of 8
 				// gives 300/8 = 37.
-				this.toolStripProgressBar1.Value = (int)((100 * (i+1)) / file_num);
+				this.toolStripProgressBar1.Value = (100 * (i+1)) / file_num;
 			}
 			this.Cursor = Cursors.Default;
 
