@@ -518,7 +518,7 @@ namespace gally
 			this.ToolStripMenuItem_preview2.Image = null;
 			this.ToolStripMenuItem_preview3.Image = null;
 
-			// Preview is called twice after a mode change; leave both calls in place.
+			// Preview is called twice after a mode change.
 			call_preview();
 			call_preview();
 		}
